@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using System.Security.Permissions;
+
+namespace WinHtmlEditor.Common
+{
+	public class SubWebBrowser : WebBrowser
+	{
+		public SubWebBrowser()
+		{
+		}
+
+		public override bool PreProcessMessage(ref Message msg)
+		{
+			const int WM_KEYDOWN = 0x0100;
+
+			// ignore the F5 key so it never reaches the ActiveX component
+			if ((msg.Msg == WM_KEYDOWN) && ((int)msg.WParam == 116))
+			{
+				return false;
+			}
+
+			return base.PreProcessMessage(ref msg);
+		}		
+	}
+}
