@@ -42,8 +42,8 @@ namespace WinHtmlEditor.Common
 			using(SolidBrush brush=new SolidBrush(e.ForeColor))
 			{
 				// Fixed size keeps every entry the same height whatever size value it lists.
-				Font font = new Font(this.Font.FontFamily, 9);
-				e.Graphics.DrawString(this.Items[e.Index].ToString(), font, brush, e.Bounds);				
+				using(Font font = new Font(this.Font.FontFamily, 9))
+					e.Graphics.DrawString(this.Items[e.Index].ToString(), font, brush, e.Bounds);				
 			}
 		}
 
