@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using WinHtmlEditor.Common;
 using Xunit;
 
+// Mono's Windows Forms and libgdiplus crash when test classes draw on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WinHtmlEditor.Tests
 {
 	public class SubWebBrowserTests
