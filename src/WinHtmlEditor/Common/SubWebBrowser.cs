@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Security.Permissions;
 
 namespace WinHtmlEditor.Common
 {
@@ -14,7 +13,7 @@ namespace WinHtmlEditor.Common
 			const int WM_KEYDOWN = 0x0100;
 
 			// ignore the F5 key so it never reaches the ActiveX component
-			if ((msg.Msg == WM_KEYDOWN) && ((int)msg.WParam == 116))
+			if ((msg.Msg == WM_KEYDOWN) && ((int)msg.WParam == (int)Keys.F5))
 			{
 				return false;
 			}
