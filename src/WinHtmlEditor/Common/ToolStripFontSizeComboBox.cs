@@ -15,11 +15,11 @@ namespace WinHtmlEditor.Common
 		{
 			this.DrawMode = DrawMode.OwnerDrawVariable;
 			if(!GeneralUtil.IsNull(this.ComboBox))
-				this.ComboBox.DrawItem += new DrawItemEventHandler(OnDrawItem);
+				this.ComboBox.DrawItem += OnDrawItem;
 		}
 
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[Browsable(false)]		
 		public DrawMode DrawMode
 		{
